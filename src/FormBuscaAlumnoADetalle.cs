@@ -195,10 +195,8 @@ namespace BuscaAlumnoADetalle
         private String CARRERA_PREDEFINIDA = "";
 
         private DataTable ALUMNOS = new DataTable();
-        private enum Sentido { Ninguno, Adelanta, Atrasa }
         private Sentido SENTIDO = Sentido.Ninguno;
 
-        private enum Modo { Ninguno, Busca, Recorre }
         private Modo MODO = Modo.Ninguno;
 
         /// <summary>
