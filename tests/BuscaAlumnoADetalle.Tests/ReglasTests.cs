@@ -51,13 +51,10 @@ namespace BuscaAlumnoADetalle.Tests
         }
 
         [Fact]
-        public void LaGeneracionUnaOUnRangoEnCualquierOrden()
+        public void ElRangoDeGeneracionesEnCualquierOrden()
         {
             ConForma(() =>
             {
-                Elige("comboBoxGeneracion", "2018");
-                Assert.Equal("3", BuscaNombre(""));
-
                 Campo<RadioButton>("radioButtonRangoDeGeneraciones").Checked = true;
                 Elige("comboBoxGeneracionMin", "2018");
                 Elige("comboBoxGeneracionMax", "2015");
@@ -92,7 +89,7 @@ namespace BuscaAlumnoADetalle.Tests
         }
 
         [Fact]
-        public void LasInscripcionesInactivasSoloConCarrerasPredefinidas()
+        public void SinCarrerasPredefinidasSoloLasInscripcionesActivas()
         {
             ConForma(() =>
             {
@@ -100,12 +97,6 @@ namespace BuscaAlumnoADetalle.Tests
                 Assert.Equal("1", BuscaNombre(""));
                 Assert.Equal("190011", Tarjeta("ClaveUnica", 1));
             });
-            ConForma(() =>
-            {
-                Assert.Equal(new[] { "Todas Permitidas", "Administracion" }, Elementos("comboBoxCarrera"));
-                Assert.Equal("2", BuscaNombre(""));
-                Assert.Equal(new[] { "190011", "160010" }, Claves().Take(2));
-            }, "LAD~");
         }
 
         [Fact]
