@@ -205,12 +205,12 @@ namespace BuscaAlumnoADetalle {
         /// nothing to show. For example, ini 6 with 20 rows gives positions 6 to 11.
         /// </summary>
         private void asignaIndices(int ini) {
-            INDICE1 = ALUMNOS.Rows.Count >= ini ? ini : -1;
-            INDICE2 = ALUMNOS.Rows.Count >= ini + 1 ? ini + 1 : -1;
-            INDICE3 = ALUMNOS.Rows.Count >= ini + 2 ? ini + 2 : -1;
-            INDICE4 = ALUMNOS.Rows.Count >= ini + 3 ? ini + 3 : -1;
-            INDICE5 = ALUMNOS.Rows.Count >= ini + 4 ? ini + 4 : -1;
-            INDICE6 = ALUMNOS.Rows.Count >= ini + 5 ? ini + 5 : -1;
+            INDICE1 = ALUMNOS.Rows.Count > ini ? ini : -1;
+            INDICE2 = ALUMNOS.Rows.Count > ini + 1 ? ini + 1 : -1;
+            INDICE3 = ALUMNOS.Rows.Count > ini + 2 ? ini + 2 : -1;
+            INDICE4 = ALUMNOS.Rows.Count > ini + 3 ? ini + 3 : -1;
+            INDICE5 = ALUMNOS.Rows.Count > ini + 4 ? ini + 4 : -1;
+            INDICE6 = ALUMNOS.Rows.Count > ini + 5 ? ini + 5 : -1;
         }
 
         /// <summary>

@@ -78,6 +78,12 @@ namespace BuscaAlumnoADetalle.Tests
                 Assert.Equal("444-000-0001", Tarjeta("TelefonoParticular", 5));
                 Assert.Equal("444-111-0001", Tarjeta("TelefonoCelular", 5));
                 Assert.True(Campo<PictureBox>("pictureBoxMasInfo5").Visible);
+
+                // Fewer than six rows: the cards past the last row get -1, not the row count.
+                Escribe("textBoxNombre", "lopez");
+                Busca();
+                Assert.Equal("2", Resultados);
+                Assert.Equal(-1, Campo<int>("INDICE3"));
             });
         }
 
