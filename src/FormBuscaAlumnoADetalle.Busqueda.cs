@@ -15,8 +15,8 @@ namespace BuscaAlumnoADetalle {
         /// </summary>
         private void buscar() {
             SqlConnection conexion;
-            SqlDataAdapter Adapter;
-            string consulta1;
+            SqlDataAdapter adaptador;
+            string consulta;
             string enNombre;
             string enCarrera;
             string enEstatus;
@@ -119,7 +119,7 @@ namespace BuscaAlumnoADetalle {
             // AlumnosDatosFacultad row, with promedio NULL, while the INNER JOIN on Estatus drops
             // rows whose status key has no match. The four ORDER BY keys must be different: SQL
             // Server rejects an ORDER BY that names the same column twice.
-            consulta1 = " SELECT     CAST(dbo.Alumnos.clave_unica AS varchar(7)) AS clave_unica, dbo.AlumnosCarreras.clave_carrera, CAST(dbo.AlumnosCarreras.generacion AS varchar(4)) \r\n                       AS generacion, CAST(dbo.AlumnosCarreras.clave_estatus AS varchar(3)) AS clave_estatus, CAST(dbo.AlumnosCarreras.condicion AS varchar(2)) AS condicion, \r\n                       dbo.AlumnosDatosFacultad.promedio \r\n FROM        dbo.Alumnos INNER JOIN\r\n              dbo.AlumnosCarreras ON dbo.Alumnos.clave_unica = dbo.AlumnosCarreras.clave_unica INNER JOIN\r\n              dbo.Estatus ON dbo.AlumnosCarreras.clave_estatus = dbo.Estatus.clave_estatus LEFT OUTER JOIN\r\n              dbo.AlumnosDatosFacultad ON dbo.AlumnosCarreras.generacion = dbo.AlumnosDatosFacultad.generacion AND dbo.AlumnosCarreras.clave_plan_estudios = dbo.AlumnosDatosFacultad.clave_plan_estudios AND\r\n              dbo.AlumnosCarreras.clave_carrera = dbo.AlumnosDatosFacultad.clave_carrera AND dbo.Alumnos.clave_unica = dbo.AlumnosDatosFacultad.clave_unica \r\n WHERE\r\n (CAST(Alumnos.clave_unica AS varchar(7)) + ' ' + Alumnos.apellido_paterno + ' ' + Alumnos.apellido_materno + ' ' + Alumnos.nombre LIKE @nombre) " + " AND " + condicion_carrera + " \r\n " + condicion_carrera_activa + " AND (CAST(AlumnosCarreras.clave_estatus AS varchar(3)) LIKE @estatus) AND \r\n (Alumnos.email + ' ' + Alumnos.email_jalvivio LIKE @correo) AND (CAST(Alumnos.sexo AS varchar(2)) LIKE @sexo) AND \r\n (CAST(AlumnosCarreras.condicion AS varchar(2)) LIKE @condicion) AND (CAST(Alumnos.clave_unica AS varchar(7)) LIKE @clave_unica) AND \r\n (CAST(AlumnosCarreras.generacion AS varchar(4)) <= @generacion_max) AND (CAST(AlumnosCarreras.generacion AS varchar(4)) >= @generacion_min) AND \r\n (CAST(AlumnosCarreras.generacion AS varchar(4)) LIKE @generacion) OR\r\n " +
+            consulta = " SELECT     CAST(dbo.Alumnos.clave_unica AS varchar(7)) AS clave_unica, dbo.AlumnosCarreras.clave_carrera, CAST(dbo.AlumnosCarreras.generacion AS varchar(4)) \r\n                       AS generacion, CAST(dbo.AlumnosCarreras.clave_estatus AS varchar(3)) AS clave_estatus, CAST(dbo.AlumnosCarreras.condicion AS varchar(2)) AS condicion, \r\n                       dbo.AlumnosDatosFacultad.promedio \r\n FROM        dbo.Alumnos INNER JOIN\r\n              dbo.AlumnosCarreras ON dbo.Alumnos.clave_unica = dbo.AlumnosCarreras.clave_unica INNER JOIN\r\n              dbo.Estatus ON dbo.AlumnosCarreras.clave_estatus = dbo.Estatus.clave_estatus LEFT OUTER JOIN\r\n              dbo.AlumnosDatosFacultad ON dbo.AlumnosCarreras.generacion = dbo.AlumnosDatosFacultad.generacion AND dbo.AlumnosCarreras.clave_plan_estudios = dbo.AlumnosDatosFacultad.clave_plan_estudios AND\r\n              dbo.AlumnosCarreras.clave_carrera = dbo.AlumnosDatosFacultad.clave_carrera AND dbo.Alumnos.clave_unica = dbo.AlumnosDatosFacultad.clave_unica \r\n WHERE\r\n (CAST(Alumnos.clave_unica AS varchar(7)) + ' ' + Alumnos.apellido_paterno + ' ' + Alumnos.apellido_materno + ' ' + Alumnos.nombre LIKE @nombre) " + " AND " + condicion_carrera + " \r\n " + condicion_carrera_activa + " AND (CAST(AlumnosCarreras.clave_estatus AS varchar(3)) LIKE @estatus) AND \r\n (Alumnos.email + ' ' + Alumnos.email_jalvivio LIKE @correo) AND (CAST(Alumnos.sexo AS varchar(2)) LIKE @sexo) AND \r\n (CAST(AlumnosCarreras.condicion AS varchar(2)) LIKE @condicion) AND (CAST(Alumnos.clave_unica AS varchar(7)) LIKE @clave_unica) AND \r\n (CAST(AlumnosCarreras.generacion AS varchar(4)) <= @generacion_max) AND (CAST(AlumnosCarreras.generacion AS varchar(4)) >= @generacion_min) AND \r\n (CAST(AlumnosCarreras.generacion AS varchar(4)) LIKE @generacion) OR\r\n " +
                 condicion_carrera + condicion_carrera_activa + " AND (CAST(AlumnosCarreras.clave_estatus AS varchar(3)) LIKE @estatus) \r\n AND (Alumnos.email + ' ' + Alumnos.email_jalvivio LIKE @correo) AND (CAST(Alumnos.sexo AS varchar(2)) LIKE @sexo) AND \r\n (CAST(AlumnosCarreras.condicion AS varchar(2)) LIKE @condicion) AND (CAST(Alumnos.clave_unica AS varchar(7)) LIKE @clave_unica) AND \r\n (CAST(Alumnos.clave_unica AS varchar(7)) + ' ' + Alumnos.apellido_paterno + ' ' + Alumnos.nombre + ' ' + Alumnos.apellido_materno LIKE @nombre) AND (CAST(AlumnosCarreras.generacion AS varchar(4))\r\n  <= @generacion_max) AND (CAST(AlumnosCarreras.generacion AS varchar(4)) >= @generacion_min) AND (CAST(AlumnosCarreras.generacion AS varchar(4))\r\n  LIKE @generacion) OR\r\n " +
                 condicion_carrera + condicion_carrera_activa + " AND (CAST(AlumnosCarreras.clave_estatus AS varchar(3)) LIKE @estatus) \r\n AND (Alumnos.email + ' ' + Alumnos.email_jalvivio LIKE @correo) AND (CAST(Alumnos.sexo AS varchar(2)) LIKE @sexo) AND \r\n (CAST(AlumnosCarreras.condicion AS varchar(2)) LIKE @condicion) AND (CAST(Alumnos.clave_unica AS varchar(7)) LIKE @clave_unica) AND \r\n (CAST(Alumnos.clave_unica AS varchar(7)) + ' ' + Alumnos.apellido_materno + ' ' + Alumnos.apellido_paterno + ' ' + Alumnos.nombre LIKE @nombre) AND (CAST(AlumnosCarreras.generacion AS varchar(4))\r\n  <= @generacion_max) AND (CAST(AlumnosCarreras.generacion AS varchar(4)) >= @generacion_min) AND (CAST(AlumnosCarreras.generacion AS varchar(4))\r\n  LIKE @generacion) OR\r\n " +
                 condicion_carrera + condicion_carrera_activa + " AND (CAST(AlumnosCarreras.clave_estatus AS varchar(3)) LIKE @estatus) \r\n AND (Alumnos.email + ' ' + Alumnos.email_jalvivio LIKE @correo) AND (CAST(Alumnos.sexo AS varchar(2)) LIKE @sexo) AND \r\n (CAST(AlumnosCarreras.condicion AS varchar(2)) LIKE @condicion) AND (CAST(Alumnos.clave_unica AS varchar(7)) LIKE @clave_unica) AND \r\n (CAST(Alumnos.clave_unica AS varchar(7)) + ' ' + Alumnos.apellido_materno + ' ' + Alumnos.nombre + ' ' + Alumnos.apellido_paterno LIKE @nombre) AND (CAST(AlumnosCarreras.generacion AS varchar(4))\r\n  <= @generacion_max) AND (CAST(AlumnosCarreras.generacion AS varchar(4)) >= @generacion_min) AND (CAST(AlumnosCarreras.generacion AS varchar(4))\r\n  LIKE @generacion) OR\r\n " +
@@ -135,17 +135,17 @@ namespace BuscaAlumnoADetalle {
                 " ORDER BY " + enOrdenObjeto1 + " , " + enOrdenObjeto2 + " , " + enOrdenObjeto3 + " , " + enOrdenObjeto4;
             // Fill opens the connection and closes it again when it was closed beforehand.
             // AddWithValue with string values sends every parameter as nvarchar.
-            Adapter = new SqlDataAdapter(consulta1, conexion);
-            Adapter.SelectCommand.Parameters.AddWithValue("@nombre", enNombre);
-            Adapter.SelectCommand.Parameters.AddWithValue("@estatus", enEstatus);
-            Adapter.SelectCommand.Parameters.AddWithValue("@correo", enCorreo);
-            Adapter.SelectCommand.Parameters.AddWithValue("@sexo", enSexo);
-            Adapter.SelectCommand.Parameters.AddWithValue("@condicion", enCondicion);
-            Adapter.SelectCommand.Parameters.AddWithValue("@clave_unica", enClaveUnica);
-            Adapter.SelectCommand.Parameters.AddWithValue("@generacion_max", enGeneracionMax);
-            Adapter.SelectCommand.Parameters.AddWithValue("@generacion_min", enGeneracionMin);
-            Adapter.SelectCommand.Parameters.AddWithValue("@generacion", enGeneracion);
-            Adapter.Fill(ALUMNOS);
+            adaptador = new SqlDataAdapter(consulta, conexion);
+            adaptador.SelectCommand.Parameters.AddWithValue("@nombre", enNombre);
+            adaptador.SelectCommand.Parameters.AddWithValue("@estatus", enEstatus);
+            adaptador.SelectCommand.Parameters.AddWithValue("@correo", enCorreo);
+            adaptador.SelectCommand.Parameters.AddWithValue("@sexo", enSexo);
+            adaptador.SelectCommand.Parameters.AddWithValue("@condicion", enCondicion);
+            adaptador.SelectCommand.Parameters.AddWithValue("@clave_unica", enClaveUnica);
+            adaptador.SelectCommand.Parameters.AddWithValue("@generacion_max", enGeneracionMax);
+            adaptador.SelectCommand.Parameters.AddWithValue("@generacion_min", enGeneracionMin);
+            adaptador.SelectCommand.Parameters.AddWithValue("@generacion", enGeneracion);
+            adaptador.Fill(ALUMNOS);
             textBoxNResultados.Text = ALUMNOS.Rows.Count.ToString();
             if(ALUMNOS.Rows.Count > 0) {
                 // Starts at row 0 and, in Completo mode with no pending direction, redraws all six
@@ -177,7 +177,7 @@ namespace BuscaAlumnoADetalle {
         /// </summary>
         private void defineCondicionDeLaCarrera(ref string condicion_carrera, string clave_carrera, string campo) {
             string lista_carreras;
-            string[] carreras1;
+            string[] carreras;
             int n;
             if(CARRERA_PREDEFINIDA == "") {
                 condicion_carrera = " (" + campo + " LIKE '" + clave_carrera + "') ";
@@ -189,10 +189,10 @@ namespace BuscaAlumnoADetalle {
                 // 'X~Y~' gives 'X','Y'.
                 if(lista_carreras == "'%'") {
                     lista_carreras = "";
-                    carreras1 = CARRERA_PREDEFINIDA.Split('~');
-                    for(n = 0; n < carreras1.Length; n++)
-                        if(carreras1[n] != "")
-                            lista_carreras = lista_carreras + "'" + carreras1[n] + "'" + ",";
+                    carreras = CARRERA_PREDEFINIDA.Split('~');
+                    for(n = 0; n < carreras.Length; n++)
+                        if(carreras[n] != "")
+                            lista_carreras = lista_carreras + "'" + carreras[n] + "'" + ",";
                     lista_carreras = lista_carreras.TrimEnd(',');
                 }
                 // When a specific key was chosen, the IN list holds just that one key.
@@ -297,7 +297,7 @@ namespace BuscaAlumnoADetalle {
         private void copiaInfo(int casilla_origen, int casilla_destino) {
             TextBox textbox_casilla_origen;
             PictureBox picturebox_foto_origen;
-            TextBox textbox_clavo_unica_origen;
+            TextBox textbox_clave_unica_origen;
             TextBox textbox_nombre_origen;
             TextBox textbox_carrera_origen;
             TextBox textbox_generacion_origen;
@@ -313,7 +313,7 @@ namespace BuscaAlumnoADetalle {
             PictureBox picturebox_disponible_origen;
             TextBox textbox_casilla_destino;
             PictureBox picturebox_foto_destino;
-            TextBox textbox_clavo_unica_destino;
+            TextBox textbox_clave_unica_destino;
             TextBox textbox_nombre_destino;
             TextBox textbox_carrera_destino;
             TextBox textbox_generacion_destino;
@@ -332,7 +332,7 @@ namespace BuscaAlumnoADetalle {
             // passed to obtenControles.
             textbox_casilla_origen = new TextBox();
             picturebox_foto_origen = new PictureBox();
-            textbox_clavo_unica_origen = new TextBox();
+            textbox_clave_unica_origen = new TextBox();
             textbox_nombre_origen = new TextBox();
             textbox_carrera_origen = new TextBox();
             textbox_generacion_origen = new TextBox();
@@ -346,11 +346,11 @@ namespace BuscaAlumnoADetalle {
             textbox_celular_origen = new TextBox();
             textbox_sexo_origen = new TextBox();
             picturebox_disponible_origen = new PictureBox();
-            obtenControles(casilla_origen, ref textbox_casilla_origen, ref picturebox_foto_origen, ref textbox_clavo_unica_origen, ref textbox_nombre_origen, ref textbox_carrera_origen, ref textbox_generacion_origen, ref textbox_condicion_origen, ref textbox_estatus_origen, ref textbox_promedio_origen, ref textbox_semestre_actual_origen, ref textbox_email_origen, ref textbox_emailuaslp_origen, ref textbox_telefono_origen, ref textbox_celular_origen, ref textbox_sexo_origen, ref picturebox_disponible_origen);
+            obtenControles(casilla_origen, ref textbox_casilla_origen, ref picturebox_foto_origen, ref textbox_clave_unica_origen, ref textbox_nombre_origen, ref textbox_carrera_origen, ref textbox_generacion_origen, ref textbox_condicion_origen, ref textbox_estatus_origen, ref textbox_promedio_origen, ref textbox_semestre_actual_origen, ref textbox_email_origen, ref textbox_emailuaslp_origen, ref textbox_telefono_origen, ref textbox_celular_origen, ref textbox_sexo_origen, ref picturebox_disponible_origen);
 
             textbox_casilla_destino = new TextBox();
             picturebox_foto_destino = new PictureBox();
-            textbox_clavo_unica_destino = new TextBox();
+            textbox_clave_unica_destino = new TextBox();
             textbox_nombre_destino = new TextBox();
             textbox_carrera_destino = new TextBox();
             textbox_generacion_destino = new TextBox();
@@ -364,12 +364,12 @@ namespace BuscaAlumnoADetalle {
             textbox_celular_destino = new TextBox();
             textbox_sexo_destino = new TextBox();
             picturebox_disponible_destino = new PictureBox();
-            obtenControles(casilla_destino, ref textbox_casilla_destino, ref picturebox_foto_destino, ref textbox_clavo_unica_destino, ref textbox_nombre_destino, ref textbox_carrera_destino, ref textbox_generacion_destino, ref textbox_condicion_destino, ref textbox_estatus_destino, ref textbox_promedio_destino, ref textbox_semestre_actual_destino, ref textbox_email_destino, ref textbox_emailuaslp_destino, ref textbox_telefono_destino, ref textbox_celular_destino, ref textbox_sexo_destino, ref picturebox_disponible_destino);
+            obtenControles(casilla_destino, ref textbox_casilla_destino, ref picturebox_foto_destino, ref textbox_clave_unica_destino, ref textbox_nombre_destino, ref textbox_carrera_destino, ref textbox_generacion_destino, ref textbox_condicion_destino, ref textbox_estatus_destino, ref textbox_promedio_destino, ref textbox_semestre_actual_destino, ref textbox_email_destino, ref textbox_emailuaslp_destino, ref textbox_telefono_destino, ref textbox_celular_destino, ref textbox_sexo_destino, ref picturebox_disponible_destino);
 
             textbox_casilla_destino.Text = textbox_casilla_origen.Text;
             // The Image reference is copied, so both cards share the same Bitmap object.
             picturebox_foto_destino.Image = picturebox_foto_origen.Image;
-            textbox_clavo_unica_destino.Text = textbox_clavo_unica_origen.Text;
+            textbox_clave_unica_destino.Text = textbox_clave_unica_origen.Text;
             textbox_nombre_destino.Text = textbox_nombre_origen.Text;
             textbox_carrera_destino.Text = textbox_carrera_origen.Text;
             textbox_generacion_destino.Text = textbox_generacion_origen.Text;
@@ -391,7 +391,7 @@ namespace BuscaAlumnoADetalle {
         private void limpiaRegistro(int casilla) {
             TextBox textbox_casilla;
             PictureBox picturebox_foto;
-            TextBox textbox_clavo_unica;
+            TextBox textbox_clave_unica;
             TextBox textbox_nombre;
             TextBox textbox_carrera;
             TextBox textbox_generacion;
@@ -408,7 +408,7 @@ namespace BuscaAlumnoADetalle {
 
             textbox_casilla = new TextBox();
             picturebox_foto = new PictureBox();
-            textbox_clavo_unica = new TextBox();
+            textbox_clave_unica = new TextBox();
             textbox_nombre = new TextBox();
             textbox_carrera = new TextBox();
             textbox_generacion = new TextBox();
@@ -422,11 +422,11 @@ namespace BuscaAlumnoADetalle {
             textbox_celular = new TextBox();
             textbox_sexo = new TextBox();
             picturebox_disponible = new PictureBox();
-            obtenControles(casilla, ref textbox_casilla, ref picturebox_foto, ref textbox_clavo_unica, ref textbox_nombre, ref textbox_carrera, ref textbox_generacion, ref textbox_condicion, ref textbox_estatus, ref textbox_promedio, ref textbox_semestre_actual, ref textbox_email, ref textbox_emailuaslp, ref textbox_telefono, ref textbox_celular, ref textbox_sexo, ref picturebox_disponible);
+            obtenControles(casilla, ref textbox_casilla, ref picturebox_foto, ref textbox_clave_unica, ref textbox_nombre, ref textbox_carrera, ref textbox_generacion, ref textbox_condicion, ref textbox_estatus, ref textbox_promedio, ref textbox_semestre_actual, ref textbox_email, ref textbox_emailuaslp, ref textbox_telefono, ref textbox_celular, ref textbox_sexo, ref picturebox_disponible);
 
             textbox_casilla.Text = "";
             picturebox_foto.Image = null;
-            textbox_clavo_unica.Text = "";
+            textbox_clave_unica.Text = "";
             textbox_nombre.Text = "";
             textbox_carrera.Text = "";
             textbox_generacion.Text = "";
@@ -449,7 +449,7 @@ namespace BuscaAlumnoADetalle {
         private void dibujaRegistro(int indice, int casilla) {
             TextBox textbox_casilla;
             PictureBox picturebox_foto;
-            TextBox textbox_clavo_unica;
+            TextBox textbox_clave_unica;
             TextBox textbox_nombre;
             TextBox textbox_carrera;
             TextBox textbox_generacion;
@@ -469,7 +469,7 @@ namespace BuscaAlumnoADetalle {
 
             textbox_casilla = new TextBox();
             picturebox_foto = new PictureBox();
-            textbox_clavo_unica = new TextBox();
+            textbox_clave_unica = new TextBox();
             textbox_nombre = new TextBox();
             textbox_carrera = new TextBox();
             textbox_generacion = new TextBox();
@@ -483,7 +483,7 @@ namespace BuscaAlumnoADetalle {
             textbox_celular = new TextBox();
             textbox_sexo = new TextBox();
             picturebox_disponible = new PictureBox();
-            obtenControles(casilla, ref textbox_casilla, ref picturebox_foto, ref textbox_clavo_unica, ref textbox_nombre, ref textbox_carrera, ref textbox_generacion, ref textbox_condicion, ref textbox_estatus, ref textbox_promedio, ref textbox_semestre_actual, ref textbox_email, ref textbox_emailuaslp, ref textbox_telefono, ref textbox_celular, ref textbox_sexo, ref picturebox_disponible);
+            obtenControles(casilla, ref textbox_casilla, ref picturebox_foto, ref textbox_clave_unica, ref textbox_nombre, ref textbox_carrera, ref textbox_generacion, ref textbox_condicion, ref textbox_estatus, ref textbox_promedio, ref textbox_semestre_actual, ref textbox_email, ref textbox_emailuaslp, ref textbox_telefono, ref textbox_celular, ref textbox_sexo, ref picturebox_disponible);
 
             obtenDatosAlumno(ref tabla_referencia, indice);
             if(tabla_referencia.Rows.Count > 0) {
@@ -497,7 +497,7 @@ namespace BuscaAlumnoADetalle {
                 catch {
                     picturebox_foto.Image = null;
                 }                
-                textbox_clavo_unica.Text = tabla_referencia.Rows[0]["clave_unica"].ToString();
+                textbox_clave_unica.Text = tabla_referencia.Rows[0]["clave_unica"].ToString();
                 textbox_nombre.Text = tabla_referencia.Rows[0]["nombre"].ToString();
                 textbox_carrera.Text = tabla_referencia.Rows[0]["carrera"].ToString();
                 textbox_generacion.Text = tabla_referencia.Rows[0]["generacion"].ToString();
