@@ -40,7 +40,7 @@ namespace BuscaAlumnoADetalle {
 
             conexion = new SqlConnection(CADENA_CONEXION);
             //Condicion en nombre
-            if(textBoxNombre.Text.ToString() == "") {
+            if(textBoxNombre.Text == "") {
                 // An empty box becomes '%', so this filter lets through any row whose concatenated
                 // text is not NULL.
                 enNombre = "%";
@@ -48,7 +48,7 @@ namespace BuscaAlumnoADetalle {
             else {
                 // Each space becomes a wildcard, so the typed words must appear in this order with
                 // anything between them. For example, 'ana lopez' gives '%ana%lopez%'.
-                enNombre = "%" + textBoxNombre.Text.ToString().Replace(" ", "%") + "%";
+                enNombre = "%" + textBoxNombre.Text.Replace(" ", "%") + "%";
             }
             //Condicion en la carrera
             carrera = (Carreras)CARRERA[comboBoxCarrera.SelectedIndex];
@@ -60,11 +60,11 @@ namespace BuscaAlumnoADetalle {
             estatus = (Estatus)ESTATUS[comboBoxEstatus.SelectedIndex];
             enEstatus = estatus.clave_estatus;
             //Condicion en el correo
-            if(textBoxCorreo.Text.ToString() == "") {
+            if(textBoxCorreo.Text == "") {
                 enCorreo = "%";
             }
             else {
-                enCorreo = "%" + textBoxCorreo.Text.ToString().Replace(" ", "%") + "%";
+                enCorreo = "%" + textBoxCorreo.Text.Replace(" ", "%") + "%";
             }
             //Condicion en el sexo
             sexo = (Sexo)SEXO[comboBoxSexo.SelectedIndex];
@@ -75,8 +75,8 @@ namespace BuscaAlumnoADetalle {
             //Condicion en la clave unica
             enClaveUnica = "%";
             //Condicion en el rango de la generacion
-            enGeneracionMax = radioButtonUnaGeneracion.Checked ? "3000" : textBoxGeneracionMin.Text.ToString();
-            enGeneracionMin = radioButtonUnaGeneracion.Checked ? "0" : textBoxGeneracionMax.Text.ToString();
+            enGeneracionMax = radioButtonUnaGeneracion.Checked ? "3000" : textBoxGeneracionMax.Text;
+            enGeneracionMin = radioButtonUnaGeneracion.Checked ? "0" : textBoxGeneracionMin.Text;
             // The two range boxes may be filled in either order, because the swap below leaves the
             // smaller number in enGeneracionMin. Empty or non-numeric text makes Convert.ToInt32
             // throw before any query runs. The bounds still go to SQL as text and are compared
@@ -89,7 +89,7 @@ namespace BuscaAlumnoADetalle {
                 enGeneracionMax = temporal;
             }
             //Condicion en una sola generacion
-            enGeneracion = radioButtonUnaGeneracion.Checked ? (textBoxGeneracion.Text.ToString() == "Todas" ? "%" : textBoxGeneracion.Text.ToString()) : "%";
+            enGeneracion = radioButtonUnaGeneracion.Checked ? (textBoxGeneracion.Text == "Todas" ? "%" : textBoxGeneracion.Text) : "%";
             // Fill adds rows to whatever the table already holds, so the previous results are
             // cleared first.
             ALUMNOS.Clear();
@@ -492,7 +492,7 @@ namespace BuscaAlumnoADetalle {
                 try {
                     // A NULL photo fails the byte[] cast, and unreadable image data fails inside
                     // Bitmap. Either way, the card shows no photo.
-                    picturebox_foto.Image = (Image)obtenFoto((byte[])tabla_referencia.Rows[0]["fotografia"]);
+                    picturebox_foto.Image = obtenFoto((byte[])tabla_referencia.Rows[0]["fotografia"]);
                 }
                 catch {
                     picturebox_foto.Image = null;
