@@ -8,14 +8,14 @@ using Xunit;
 namespace BuscaAlumnoADetalle.Tests
 {
     /// <summary>
-    /// One test a job of the form, on the data of datos.sql. With no filter, the active enrolments
-    /// come ordered by cohort (newest first), programme, name and average: ORDEN.
+    /// One test for each thing the form does, on the data of datos.sql. With no filter, the
+    /// active enrolments come ordered by cohort (newest first), programme, name and average: ORDEN.
     /// </summary>
-    public class TrabajosTests : Formulario
+    public class FormBuscaAlumnoADetalleTests : Formulario
     {
         public static readonly string[] ORDEN = { "190009", "190011", "180008", "180007", "180001", "170006", "170005", "160004", "160003", "160012", "150002" };
 
-        public TrabajosTests(ServidorEscolar servidor) : base(servidor)
+        public FormBuscaAlumnoADetalleTests(ServidorEscolar servidor) : base(servidor)
         {
         }
 
