@@ -551,7 +551,7 @@ namespace BuscaAlumnoADetalle
             string condicion_carrera = "";
             defineCondicionDeLaCarrera(ref condicion_carrera, clave_carrera, "PlanesEstudios.clave_carrera");
 
-            string consulta_carreras = " SELECT   dbo.AlumnosCarreras.generacion" +
+            string consulta_generaciones = " SELECT   dbo.AlumnosCarreras.generacion" +
                                        " FROM     dbo.PlanesEstudios INNER JOIN " +
                                        "          dbo.AlumnosCarreras ON dbo.PlanesEstudios.clave_plan_estudios = dbo.AlumnosCarreras.clave_plan_estudios AND dbo.PlanesEstudios.clave_carrera = dbo.AlumnosCarreras.clave_carrera " +
                                        " WHERE    " + condicion_carrera +
@@ -561,7 +561,7 @@ namespace BuscaAlumnoADetalle
             DataTable generaciones_carrera = new DataTable();
             
 
-            consultaDatos(ref generaciones_carrera, consulta_carreras);
+            consultaDatos(ref generaciones_carrera, consulta_generaciones);
 
             // Items are cleared after the query completes, so if the query throws, the previous
             // cohorts remain visible.
